@@ -18,9 +18,7 @@ namespace Filereaderexe
             
                 try
                 {
-                String path = @"NPD10_test.py";
-                // The relative path resolves against the process working directory, not the page
-                // folder.
+                String path = Server.MapPath("NPD10_test.py");
                 dynamic test = py.UseFile(path);
                 
                 Console.WriteLine("Addition result from IronPython method for  {0} and {1} is {2}", 100, 200, test.add(100, 200));
@@ -36,8 +34,6 @@ namespace Filereaderexe
 
                
             
-            // ReadKey waits for a key press on the server process, not in the browser.
-            Console.ReadKey(true);
         }
 
         protected void ShapeFile_Click(object sender, EventArgs e)
