@@ -39,7 +39,7 @@ namespace Filereaderexe
         protected void ShapeFile_Click(object sender, EventArgs e)
         {
             string FilePath = "NPD10_test.py";
-            string path = "C:\\Users\\jdoe\\Downloads\\NPD10_test.txt";
+            string path = Server.MapPath("NPD10_test.txt");
             Response.Clear();
             // The download is named after the script file, but the bytes sent come from the text
             // file at the other path.
